@@ -122,6 +122,7 @@ namespace Messages.Tests
             // attackDistance -3 and hurt 10 are ZigZag: 5 and 20; skill and status stay off at 0.
             var behaviour = new SBossBehaviour { cmdType = SBossBehaviour.CommandType.Attack, bossIdstr = "b", UsrIdStr = "u", attackDistance = -3, hurt = 10 };
             const string behaviourHex = "08 02 12 01 62 1A 01 75 28 05 38 14";
+            // isOutSight is declared first but tagged 11, so it goes out last (58 01).
             var npc = new SNPCStat { isOutSight = true, strIdInSence = "n", iId = 1, iType = 2, maxHp = 100, currHp = 50, maxMp = 10, currMp = 5, pos = Pos(1, 2, 3), hasBehaviour = true, behaviour = behaviour };
             const string npcHex = "0A 01 6E 10 01 18 02 20 64 28 32 30 0A 38 05 42 06 " + Pos123 + " 48 01 52 0C " + behaviourHex + " 58 01";
             var list = new SNPCStatList();
@@ -342,23 +343,11 @@ namespace Messages.Tests
             var data = new H2_BattlerData.BInitData { c = "" };
             data.n.AddRange(new[] { 0f, 1f, -2f });
             data.l.Add(0.25f);
-            // Zero elements are still written; -2f = C0000000, 0.25f = 3E800000.
+            // Zero elements are still written; -2f = C0000000, 0.25f = 3E800000. l (tag 18) is
+            // declared between 12 and 13 and goes out after x (17).
             var read = RoundTrip(data, "08 00 10 00 38 00 40 00 50 00 65 00 00 00 00 65 00 00 80 3F 65 00 00 00 C0 80 01 00 88 01 00 95 01 00 00 80 3E");
             Assert.Equal(new[] { 0f, 1f, -2f }, read.n);
             Assert.Equal(new[] { 0.25f }, read.l);
-        }
-
-        [Fact]
-        public void MembersGoOutInTagOrder()
-        {
-            // isOutSight is declared first but tagged 11, so it goes last.
-            Assert.Equal(Hex("0A 00 10 00 18 00 20 00 28 00 30 00 38 00 42 06 08 00 10 00 18 00 48 00 58 01"),
-                Write(new SNPCStat { isOutSight = true, strIdInSence = "", pos = Pos(0, 0, 0) }));
-            // BInitData.l (tag 18) is declared between 12 and 13 and goes after x (17).
-            var data = new H2_BattlerData.BInitData { c = "" };
-            data.l.Add(1f);
-            data.o.Add(1);
-            Assert.Equal(Hex("08 00 10 00 38 00 40 00 50 00 68 01 80 01 00 88 01 00 95 01 00 00 80 3F"), Write(data));
         }
 
         [Fact]
