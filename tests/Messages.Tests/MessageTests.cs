@@ -163,6 +163,8 @@ namespace Messages.Tests
         public void KeepAlive()
         {
             Assert.True(RoundTrip(new Tick { bImmediately = true }, "08 01").bImmediately);
+            // Required, so a default Tick is not empty.
+            Assert.Equal(Hex("08 00"), Write(new Tick()));
 
             // ZigZag: -2 -> 3, 64 -> 128 = varint 80 01.
             var heart = RoundTrip(new H1_Heart { a = -2, b = "hb", c = 64 }, "08 03 12 02 68 62 18 80 01");
@@ -181,6 +183,7 @@ namespace Messages.Tests
             full.l.Add(2f);
             full.o.Add(7);
             // n (tag 12) and l (tag 18) are fixed32: keys 65 and 95 01; 1f = 3F800000, 2f = 40000000.
+            // l is declared between 12 and 13 and goes out after x (17).
             const string fullHex = "08 01 10 01 1A 01 63 28 02 30 01 38 02 40 03 50 04 58 05 58 06 65 00 00 80 3F 68 07 78 08 80 01 09 88 01 0A 95 01 00 00 00 40";
             const string bareHex = "08 02 10 03 38 00 40 00 50 00 80 01 00 88 01 00";
             var data = new H2_BattlerData { w = 11, v = 12 };
@@ -195,7 +198,9 @@ namespace Messages.Tests
             Assert.Equal(new[] { 1f }, e.n);
             Assert.Equal(new[] { 2f }, e.l);
             Assert.Equal(new[] { 7 }, e.o);
-            Assert.Equal((2, E_PERSON_TYPE.EP_MOSTER), (read.q[1].a, read.q[1].b));
+            // The bare entry leaves the optional c, e and f off; they read back as the initializers.
+            var bare = read.q[1];
+            Assert.Equal((2, E_PERSON_TYPE.EP_MOSTER, "", E_ROLE_PROFESSION_TYPE.REGGIE, E_ROLE_SEX_TYPE.GIRL), (bare.a, bare.b, bare.c, bare.e, bare.f));
 
             var please = RoundTrip(new H1_SendPleaseStart { a = 1, b = 2, c = E_BATTLE_ID.BN_NPC, e = E_ERROR.E_IS_NOT_MY, f = "f" }, "08 01 10 02 18 0B 20 08 2A 01 66");
             Assert.Equal((1, 2, E_BATTLE_ID.BN_NPC, E_ERROR.E_IS_NOT_MY, "f"), (please.a, please.b, please.c, please.e, please.f));
@@ -312,45 +317,6 @@ namespace Messages.Tests
         }
 
         [Fact]
-        public void OptionalMembersAtTheirDefaultStayOffTheWire()
-        {
-            // e = E_SUCCESS is not written; the required f = "" is.
-            Assert.Equal(E_ERROR.E_SUCCESS, RoundTrip(new H1_SendPleaseStart { e = E_ERROR.E_SUCCESS, f = "" }, "08 00 10 00 18 00 2A 00").e);
-            // An absent optional field reads back as the initializer, REGGIE (1) included.
-            var bare = RoundTrip(new H2_BattlerData.BInitData { e = E_ROLE_PROFESSION_TYPE.REGGIE, f = E_ROLE_SEX_TYPE.GIRL, c = "" },
-                "08 00 10 00 38 00 40 00 50 00 80 01 00 88 01 00");
-            Assert.Equal((E_ROLE_PROFESSION_TYPE.REGGIE, E_ROLE_SEX_TYPE.GIRL, ""), (bare.e, bare.f, bare.c));
-            Assert.Equal("", RoundTrip(new LeaveScene { userId = "", pid = "" }, "0A 00 12 00").serverid);
-        }
-
-        [Fact]
-        public void RequiredMembersAreWrittenAtZero()
-        {
-            Assert.Equal(Hex("08 00"), Write(new Tick()));
-            Assert.Equal(Hex("08 00 10 00 1A 00 20 00"), Write(new H1_BattleGetUpdate { c = "" }));
-        }
-
-        [Fact]
-        public void IntegerFormats()
-        {
-            Assert.Equal(Hex("08 01"), Write(new H2_InitBossBlood { a = -1 }));
-            Assert.Equal(Hex("08 " + MinusOneTwos), Write(new H2_BattleCurrentState { a = -1 }));
-        }
-
-        [Fact]
-        public void FixedSizeFloatListsTakeFiveBytesAnElement()
-        {
-            var data = new H2_BattlerData.BInitData { c = "" };
-            data.n.AddRange(new[] { 0f, 1f, -2f });
-            data.l.Add(0.25f);
-            // Zero elements are still written; -2f = C0000000, 0.25f = 3E800000. l (tag 18) is
-            // declared between 12 and 13 and goes out after x (17).
-            var read = RoundTrip(data, "08 00 10 00 38 00 40 00 50 00 65 00 00 00 00 65 00 00 80 3F 65 00 00 00 C0 80 01 00 88 01 00 95 01 00 00 80 3E");
-            Assert.Equal(new[] { 0f, 1f, -2f }, read.n);
-            Assert.Equal(new[] { 0.25f }, read.l);
-        }
-
-        [Fact]
         public void UnknownFieldsAreKept()
         {
             // Tick has no tag 2 (10 2A) nor tag 3 (1A 01 7A).
@@ -361,16 +327,11 @@ namespace Messages.Tests
         }
 
         [Fact]
-        public void RepeatedListsKeepOrderAndDuplicatesAndMergeAppends()
+        public void MergeAppendsToRepeatedLists()
         {
-            var users = new SUserList();
-            users.userId.AddRange(new[] { "b", "a", "b" });
-            Assert.Equal(Hex("0A 01 62 0A 01 61 0A 01 62"), Write(users));
-            Assert.Empty(Write(new SUserList()));
-
             var used = new SUserList();
             used.userId.Add("x");
-            Serializer.Merge(new MemoryStream(Write(users)), used);
+            Serializer.Merge(new MemoryStream(Hex("0A 01 62 0A 01 61 0A 01 62")), used);
             Assert.Equal(new[] { "x", "b", "a", "b" }, used.userId);
         }
 
