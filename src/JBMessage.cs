@@ -50,8 +50,8 @@ namespace RalveRen
   public class ActionMoveAt : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// All seven members are marked required, so a Position left null here makes serialization fail
-    /// rather than sending a message without it.
+    /// All seven members are marked required, yet a Position left null here does not make
+    /// serialization fail: protobuf-net leaves the field off, so set each one before sending.
     /// </summary>
     private RalveRen.Position _origin;
     private RalveRen.Position _current;
@@ -121,7 +121,7 @@ namespace RalveRen
 
     /// <summary>
     /// Movement command from origin through current to dest with a velocity; every member is
-    /// required, so a null Position or userId fails serialization.
+    /// required, yet a null Position or userId is left off without an error; set each one first.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActionMoveTo")]
   public class ActionMoveTo : global::ProtoBuf.IExtensible
