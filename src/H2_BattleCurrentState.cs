@@ -8,7 +8,7 @@ namespace RalveRen
     {
         private int _a;
         /// <summary>
-        /// Must stay equal to DefaultValue((int)0). A zero b is never written, and an absent b is
+        /// Must stay equal to DefaultValue(0). A zero b is never written, and an absent b is
         /// read back as this initializer.
         /// </summary>
         private int _b = default(int);
@@ -23,7 +23,7 @@ namespace RalveRen
             get { return _a; }
             set { _a = value; }
         }
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"b", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((int)0)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"b", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(0)]
         public int b
         {
             get { return _b; }

@@ -54,7 +54,7 @@ namespace RalveRen
         /// reader that finds no tag 3 keeps 0. Both sides must agree on this default, or a missing
         /// field is read differently.
         /// </summary>
-        [DefaultValue((int) 0)]
+        [DefaultValue(0)]
         [ProtoMember(3, IsRequired = false, Name=@"a", DataFormat = DataFormat.ZigZag)]
         public int a
         {
@@ -355,7 +355,7 @@ namespace RalveRen
         /// 0 is the default, so 0 is not sent, and a receiver cannot tell an explicit 0 from an
         /// absent field.
         /// </summary>
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         [ProtoMember(5, IsRequired = false, Name=@"e", DataFormat = DataFormat.ZigZag)]
         public int e
         {
