@@ -28,11 +28,7 @@ namespace RalveRen
             get { return _a; }
             set { _a = value; }
         }
-        /// <summary>
-        /// The attribute spans two lines. It is the same ProtoMember attribute, field 2.
-        /// </summary>
-        [global::ProtoBuf
-        .ProtoMember(2, IsRequired = true, Name = @"b", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"b", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public RalveRen.E_ERROR b
         {
             get { return _b; }
